@@ -1,0 +1,17 @@
+using System;
+
+namespace XstringsRapper{
+	public class XTrim{
+		/// <summary>
+		/// Returns a new array and leaves the input unchanged. A null entry throws.
+		/// </summary>
+		public static string[] TrimAll(string[] splittedString){
+			string[] returnString=new
+				string[splittedString.Length];
+			for(int i=0;i<splittedString.Length;i++){
+				returnString[i]=splittedString[i].Trim();
+			}
+			return returnString;
+		}
+	}
+}
