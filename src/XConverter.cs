@@ -20,11 +20,11 @@ namespace XstringsRapper{
 		}
 		public static string BytesToString(byte[] data,int length){
 			string returnString="";
-			int getLimits=data.Length;
+			int count=data.Length;
 			// Copies at most length bytes, then pads with '\0' up to length, so 3 bytes with
 			// length 5 give five chars.
-			if(length<data.Length) getLimits = length;
-			for(int i=0;i<getLimits;++i){
+			if(length<data.Length) count = length;
+			for(int i=0;i<count;++i){
 				returnString+=((char)data[i]).ToString();
 			}
 			while(returnString.Length<length)
