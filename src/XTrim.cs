@@ -6,12 +6,12 @@ namespace XstringsRapper{
 		/// Returns a new array and leaves the input unchanged. A null entry throws.
 		/// </summary>
 		public static string[] TrimAll(string[] splittedString){
-			string[] returnString=new
+			string[] trimmed=new
 				string[splittedString.Length];
 			for(int i=0;i<splittedString.Length;i++){
-				returnString[i]=splittedString[i].Trim();
+				trimmed[i]=splittedString[i].Trim();
 			}
-			return returnString;
+			return trimmed;
 		}
 	}
 }
