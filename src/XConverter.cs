@@ -25,7 +25,7 @@ namespace XstringsRapper{
 			// length 5 give five chars.
 			if(length<data.Length) count = length;
 			for(int i=0;i<count;++i){
-				returnString+=((char)data[i]).ToString();
+				returnString+=(char)data[i];
 			}
 			while(returnString.Length<length)
 				returnString+='\0';

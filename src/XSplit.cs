@@ -26,7 +26,7 @@ namespace XstringsRapper{
 			for(int i=0;i<strings.Count;++i)
 			{
 				// A piece of only whitespace counts as blank even when trim is false.
-				if(removeBlank&&(((strings[i]).Trim()).Length==0))
+				if(removeBlank&&(strings[i].Trim().Length==0))
 				{
 					// The post-decrement makes the loop revisit index i, which now holds the next
 					// piece.
