@@ -17,11 +17,10 @@ namespace XstringsRapper{
 		public static string
 			Join(IList tmp_values,string separator)
 		{
-			int i;
 			// An empty list returns "" before the trailing separator is stripped.
 			if(tmp_values.Count==0)return "";
 			string value="";
-			for(i=0;i<tmp_values.Count;i++){
+			for(int i=0;i<tmp_values.Count;i++){
 				value+=Convert.ToString(tmp_values[i])+separator;
 			}
 			return value.Remove(value.Length-separator.Length);
